@@ -34,6 +34,13 @@ namespace Engine_6.Tests
             AssertVector(2, 1, line.Center);
             AssertVector(0, 0, line.First);
             AssertVector(4, 2, line.Second);
+
+            line.MoveOn(new Vector2D(1, 1));
+            AssertVector(1, 1, line.First);
+            AssertVector(5, 3, line.Second);
+            line.Second = new Vector2D(7, 1);
+            AssertVector(4, 1, line.Center);
+            AssertVector(1, 1, line.First);
         }
 
         [Fact]
